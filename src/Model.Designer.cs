@@ -5,6 +5,23 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("tccModel", "fk_ItensVenda_Produto1", "produto", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(LorroTix.Web.produto), "itensvenda", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorroTix.Web.itensvenda), true)]
+[assembly: EdmRelationshipAttribute("tccModel", "fk_FotosProduto_Produto1", "produto", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(LorroTix.Web.produto), "fotosproduto", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorroTix.Web.fotosproduto), true)]
+[assembly: EdmRelationshipAttribute("tccModel", "fk_Venda_Cliente1", "cliente", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(LorroTix.Web.cliente), "venda", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorroTix.Web.venda), true)]
+[assembly: EdmRelationshipAttribute("tccModel", "venda_ibfk_2", "endereco", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(LorroTix.Web.endereco), "venda", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorroTix.Web.venda), true)]
+[assembly: EdmRelationshipAttribute("tccModel", "fk_ItensVenda_Venda1", "venda", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(LorroTix.Web.venda), "itensvenda", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorroTix.Web.itensvenda), true)]
+[assembly: EdmRelationshipAttribute("tccModel", "fk_Venda_FormaPagamento1", "formapagamento", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(LorroTix.Web.formapagamento), "venda", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorroTix.Web.venda), true)]
+[assembly: EdmRelationshipAttribute("tccModel", "fk_Login_Cliente1", "cliente", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(LorroTix.Web.cliente), "login", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(LorroTix.Web.login), true)]
+[assembly: EdmRelationshipAttribute("tccModel", "fk_login_pergunta", "perguntasecreta", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(LorroTix.Web.perguntasecreta), "login", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorroTix.Web.login), true)]
+[assembly: EdmRelationshipAttribute("tccModel", "fk_Contato_Operadora1", "operadora", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(LorroTix.Web.operadora), "contato", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorroTix.Web.contato), true)]
+[assembly: EdmRelationshipAttribute("tccModel", "clientecontatos", "cliente", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorroTix.Web.cliente), "contato", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorroTix.Web.contato))]
+[assembly: EdmRelationshipAttribute("tccModel", "clienteenderecos", "cliente", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorroTix.Web.cliente), "endereco", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LorroTix.Web.endereco))]
+
+#endregion
+
 namespace LorroTix.Web {
     #region Entities
     
@@ -1005,6 +1022,144 @@ namespace LorroTix.Web {
 
         #endregion
 
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="tccModel", Name="view_produto_detalhes")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class view_produto_detalhes : EntityObject {
+        #region Factory Method
+    
+        /// <summary>
+        /// Create a new view_produto_detalhes object.
+        /// </summary>
+        /// <param name="cod">Initial value of the cod property.</param>
+        public static view_produto_detalhes Createview_produto_detalhes(int cod)
+        {
+            view_produto_detalhes view_produto_detalhes = new view_produto_detalhes();
+            view_produto_detalhes.cod = cod;
+            return view_produto_detalhes;
+        }
+        #endregion
+
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int cod
+        {
+            get
+            {
+                return _cod;
+            }
+            set
+            {
+                if (_cod != value)
+                {
+                    ReportPropertyChanging("cod");
+                    _cod = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("cod");
+                }
+            }
+        }
+        private int _cod;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<int> estoque
+        {
+            get
+            {
+                return _estoque;
+            }
+            set
+            {
+                ReportPropertyChanging("estoque");
+                _estoque = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("estoque");
+            }
+        }
+        private Nullable<int> _estoque;
+
+        #endregion
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="tccModel", Name="view_item_detalhes")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class view_item_detalhes : EntityObject {
+        #region Factory Method
+    
+        /// <summary>
+        /// Create a new view_item_detalhes object.
+        /// </summary>
+        /// <param name="id_itens_venda">Initial value of the id_itens_venda property.</param>
+        public static view_item_detalhes Createview_item_detalhes(int id_itens_venda)
+        {
+            view_item_detalhes view_item_detalhes = new view_item_detalhes();
+            view_item_detalhes.id_itens_venda = id_itens_venda;
+            return view_item_detalhes;
+        }
+        #endregion
+
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int id_itens_venda
+        {
+            get
+            {
+                return _id_itens_venda;
+            }
+            set
+            {
+                if (_id_itens_venda != value)
+                {
+                    ReportPropertyChanging("id_itens_venda");
+                    _id_itens_venda = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("id_itens_venda");
+                }
+            }
+        }
+        private int _id_itens_venda;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int id_venda
+        {
+            get
+            {
+                return _id_venda;
+            }
+            set
+            {
+                ReportPropertyChanging("id_venda");
+                _id_venda = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("id_venda");
+            }
+        }
+        private int _id_venda;
+
+        #endregion
     }
 
     #endregion

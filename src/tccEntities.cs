@@ -3,7 +3,7 @@ namespace LorroTix.Web
     using System.Data.EntityClient;
     using System.Data.Objects;
     
-    public class tccEntities : ObjectContext
+    public partial class tccEntities : ObjectContext
     {
         private ObjectSet<cliente> _cliente;
         private ObjectSet<contato> _contato;
@@ -21,24 +21,6 @@ namespace LorroTix.Web
         private ObjectSet<view_detalhes_venda> _view_detalhes_venda;
         private ObjectSet<fotosproduto> _fotosproduto;
 
-        public tccEntities(string connectionString) 
-            : base(connectionString, "tccEntities")
-        {
-            this.ContextOptions.LazyLoadingEnabled = true;
-        }
-        
-        public tccEntities(EntityConnection connection) 
-            : base(connection, "tccEntities")
-        {
-            this.ContextOptions.LazyLoadingEnabled = true;
-        }
-        
-        public tccEntities() 
-            : base("name=tccEntities", "tccEntities")
-        {
-            this.ContextOptions.LazyLoadingEnabled = true;
-        }
-        
         public ObjectSet<cliente> cliente
         {
             get
