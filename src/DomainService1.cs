@@ -149,9 +149,9 @@ namespace LorroTix.Web
             else
             {
                 this.ObjectContext.itensvenda.AddObject(item);
-                produto p = item.produto;
-                p.estoque -= item.quantidade;
             }
+            produto p = item.produto;
+            p.estoque -= item.quantidade;
         }
 
         public IQueryable<venda> GetV()

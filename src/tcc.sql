@@ -60,7 +60,7 @@ CREATE TABLE perguntasecreta (
 CREATE TABLE login (
   id_cliente INT PRIMARY KEY,
   email VARCHAR(100) NOT NULL,
-  senha VARCHAR(45) NOT NULL,
+  senha VARCHAR(45) COLLATE utf8mb4_bin NOT NULL,
   resposta VARCHAR(100) NOT NULL,
   id_pergunta INT,
   CONSTRAINT fk_Login_Cliente1 FOREIGN KEY (id_cliente) REFERENCES cliente (id_cliente),
@@ -147,7 +147,7 @@ INSERT INTO perguntasecreta (id, pergunta) VALUES
   (3, 'Qual o nome da sua mãe?');
 INSERT INTO operadora (id_operadora, nome) VALUES (1, 'Vivo'), (2, 'Claro'), (3, 'TIM'), (4, 'Oi');
 INSERT INTO formapagamento (id_forma_pagamento, forma, parcelas, juros) VALUES
-  (1, 'Boleto', 1, 0), (2, 'Cartão de crédito', 10, 1.99), (3, 'Cartão de débito', 1, 0);
+  (1, 'Cartão de crédito', 10, 1.99), (2, 'Boleto', 1, 0), (3, 'Cartão de débito', 1, 0);
 INSERT INTO status (id_status, status) VALUES (1, 'Aguardando pagamento'), (2, 'Pago'), (3, 'Enviado'), (4, 'Entregue');
 INSERT INTO produto (cod, id_marca, id_categoria, id_cor, id_tamanho, estoque, preco_compra, genero, infantil, preco_venda, imagem, descricao) VALUES
   (1, 1, 1, 1, 2, 10, 20, 'M', FALSE, 49.9, 'camiseta.jpg', 'Camiseta básica'),
