@@ -30,8 +30,6 @@ namespace MySql.Data.Entity
 
         public override DbConnection CreateConnection() { return MySqlConnectorFactory.Instance.CreateConnection(); }
         public override DbCommand CreateCommand() { return MySqlConnectorFactory.Instance.CreateCommand(); }
-        public override DbParameter CreateParameter() { return MySqlConnectorFactory.Instance.CreateParameter(); }
-        public override DbConnectionStringBuilder CreateConnectionStringBuilder() { return MySqlConnectorFactory.Instance.CreateConnectionStringBuilder(); }
 
         public object GetService(Type serviceType)
         {
@@ -96,8 +94,7 @@ namespace MySql.Data.Entity
 
         public override TypeUsage GetStoreType(TypeUsage edmType)
         {
-            var kind = ((PrimitiveType)edmType.EdmType).PrimitiveTypeKind;
-            return TypeUsage.CreateDefaultTypeUsage(GetStoreTypes().First(t => t.PrimitiveTypeKind == kind));
+            throw new NotSupportedException(edmType.ToString());
         }
 
         protected override XmlReader GetDbInformation(string informationType)
@@ -131,9 +128,7 @@ namespace MySql.Data.Entity
             { DbExpressionKind.Equals, " = " }, { DbExpressionKind.NotEquals, " <> " },
             { DbExpressionKind.LessThan, " < " }, { DbExpressionKind.LessThanOrEquals, " <= " },
             { DbExpressionKind.GreaterThan, " > " }, { DbExpressionKind.GreaterThanOrEquals, " >= " },
-            { DbExpressionKind.And, " AND " }, { DbExpressionKind.Or, " OR " },
-            { DbExpressionKind.Plus, " + " }, { DbExpressionKind.Minus, " - " },
-            { DbExpressionKind.Multiply, " * " }, { DbExpressionKind.Divide, " / " }, { DbExpressionKind.Modulo, " % " },
+            { DbExpressionKind.And, " AND " },
         };
 
         private readonly DbCommand _command;
@@ -213,8 +208,6 @@ namespace MySql.Data.Entity
                 case DbExpressionKind.Limit:
                     var limit = (DbLimitExpression)expression;
                     var limited = Relational(limit.Argument);
-                    if (limited.Limit != null)
-                        limited = new Select { From = "(" + limited + ")", Alias = "Limit" + _aliases.Count };
                     limited.Limit = Sql(limit.Limit);
                     return limited;
                 default:
@@ -270,21 +263,9 @@ namespace MySql.Data.Entity
                 case DbExpressionKind.Property:
                     var property = (DbPropertyExpression)expression;
                     return Sql(property.Instance) + "." + Quote(property.Property.Name);
-                case DbExpressionKind.Not:
-                    return "(NOT " + Sql(((DbNotExpression)expression).Argument) + ")";
-                case DbExpressionKind.IsNull:
-                    return "(" + Sql(((DbIsNullExpression)expression).Argument) + " IS NULL)";
-                case DbExpressionKind.UnaryMinus:
-                    return "(-" + Sql(((DbUnaryExpression)expression).Argument) + ")";
-                case DbExpressionKind.Cast:
-                    return Sql(((DbCastExpression)expression).Argument);
-                case DbExpressionKind.Case:
-                    var @case = (DbCaseExpression)expression;
-                    return "(CASE" + string.Concat(@case.When.Select((w, i) => " WHEN " + Sql(w) + " THEN " + Sql(@case.Then[i])))
-                        + " ELSE " + Sql(@case.Else) + " END)";
                 case DbExpressionKind.Function:
                     var function = (DbFunctionExpression)expression;
-                    var functionName = function.Function.Name == "ToLower" ? "LOWER" : function.Function.Name == "ToUpper" ? "UPPER" : function.Function.Name;
+                    var functionName = function.Function.Name == "ToLower" ? "LOWER" : function.Function.Name;
                     return functionName + "(" + string.Join(", ", function.Arguments.Select(Sql)) + ")";
                 case DbExpressionKind.Element:
                     return "(" + Relational(((DbElementExpression)expression).Argument) + ")";
