@@ -21,10 +21,10 @@ namespace LorroTix.Web
             var service = new DomainService1();
             var method = typeof(DomainService1).GetMethod(args[0]);
             var values = method.GetParameters().Select((p, i) => Parse(p.ParameterType, args[i + 1])).ToArray();
-            var operation = Enum.GetNames(typeof(DomainOperation)).FirstOrDefault(args[0].StartsWith);
+            var operation = Enum.GetValues(typeof(DomainOperation)).Cast<DomainOperation?>().FirstOrDefault(o => args[0].StartsWith(o.ToString()));
             object result = values.FirstOrDefault();
             if (operation != null)
-                service.Submit(new ChangeSet(new[] { new ChangeSetEntry(result, null, (DomainOperation)Enum.Parse(typeof(DomainOperation), operation)) }));
+                service.Submit(new ChangeSet(new[] { new ChangeSetEntry(result, null, operation.Value) }));
             else
                 result = method.Invoke(service, values);
             var items = result is IEnumerable && !(result is string) ? (IEnumerable)result : new[] { result };

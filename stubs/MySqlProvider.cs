@@ -147,7 +147,8 @@ namespace MySql.Data.Entity
             if (query != null)
                 return Relational(query.Query).ToString();
             var modification = (DbModificationCommandTree)tree;
-            var table = ((DbScanExpression)modification.Target.Expression).Target.Name;
+            var target = ((DbScanExpression)modification.Target.Expression).Target;
+            var table = target.Name;
             _aliases[modification.Target.VariableName] = table;
             var insert = tree as DbInsertCommandTree;
             if (insert != null)
@@ -158,7 +159,7 @@ namespace MySql.Data.Entity
                 if (insert.Returning == null)
                     return sql;
                 // The key that the insert does not set is the identity: read it back with the row.
-                var identity = ((DbScanExpression)modification.Target.Expression).Target.ElementType.KeyMembers
+                var identity = target.ElementType.KeyMembers
                     .First(k => sets.All(s => ((DbPropertyExpression)s.Property).Property.Name != k.Name));
                 return sql + "; SELECT " + Columns(insert.Returning) + " FROM " + Quote(table) + " WHERE " + Quote(identity.Name) + " = LAST_INSERT_ID()";
             }
