@@ -4,6 +4,7 @@ namespace LorroTix.Web
     using System.ComponentModel.DataAnnotations;
     using System.Data;
     using System.Linq;
+    using System.Security.Cryptography;
     using System.Data.Objects;
     using System.Data.Objects.DataClasses;
     using System.ServiceModel.DomainServices.EntityFramework;
@@ -204,7 +205,14 @@ namespace LorroTix.Web
         {
             var l = this.ObjectContext.login.FirstOrDefault(var => var.email.ToLower().Equals(mail.ToLower()) && var.resposta.ToLower().Equals(resposta.ToLower()));
             if (l !=null)
-                return l.senha;
+            {
+                var nova = new byte[6];
+                new RNGCryptoServiceProvider().GetBytes(nova);
+                var senha = Convert.ToBase64String(nova);
+                l.senha = hashSenha(senha, null);
+                ObjectContext.SaveChanges();
+                return senha;
+            }
             else
                 return "#nErro";
         }
@@ -231,8 +239,8 @@ namespace LorroTix.Web
 
         public int authentication (string usr, string pswrd)
         {
-            var l = this.ObjectContext.login.FirstOrDefault(var => var.email.ToLower() == usr.ToLower() && var.senha == pswrd);
-            if (l != null)
+            var l = this.ObjectContext.login.FirstOrDefault(var => var.email.ToLower() == usr.ToLower());
+            if (l != null && hashSenha(pswrd, l.senha) == l.senha)
                 return l.id_cliente;
             else
                 return 0;
@@ -281,6 +289,7 @@ namespace LorroTix.Web
                 c.contato.Add(tel);
                 c.contato.Add(cel);
                 l.id_cliente = c.id_cliente;
+                l.senha = hashSenha(l.senha, null);
                 this.ObjectContext.login.AddObject(l);
                 ObjectContext.SaveChanges();
                 return c.id_cliente;
@@ -307,6 +316,15 @@ namespace LorroTix.Web
                 t.contato.Add(cont);
                 this.ObjectContext.SaveChanges();
             }
+        }
+
+        /// <summary>
+        /// Forma gravada de uma senha: "sal:hash" em Base64 (PBKDF2), com um sal novo ou com o sal da forma gravada com que é comparada.
+        /// </summary>
+        private static string hashSenha(string senha, string gravada)
+        {
+            var pbkdf2 = gravada == null ? new Rfc2898DeriveBytes(senha, 16, 10000) : new Rfc2898DeriveBytes(senha, Convert.FromBase64String(gravada.Split(':')[0]), 10000);
+            return Convert.ToBase64String(pbkdf2.Salt) + ":" + Convert.ToBase64String(pbkdf2.GetBytes(20));
         }
     }
 }

@@ -60,7 +60,7 @@ CREATE TABLE perguntasecreta (
 CREATE TABLE login (
   id_cliente INT PRIMARY KEY,
   email VARCHAR(100) NOT NULL,
-  senha VARCHAR(45) COLLATE utf8mb4_bin NOT NULL, -- compared exactly; the email in any letter case
+  senha VARCHAR(100) NOT NULL, -- salt:hash of the password, see DomainService1.hashSenha
   resposta VARCHAR(100) NOT NULL,
   id_pergunta INT,
   CONSTRAINT fk_Login_Cliente1 FOREIGN KEY (id_cliente) REFERENCES cliente (id_cliente),

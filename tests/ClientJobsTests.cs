@@ -68,6 +68,7 @@ namespace Backend.Tests
             Assert.Equal(id, service.authentication(email.ToUpper(), "abc"));
             Assert.Equal("Maria", service.getNome(id));
             Assert.Equal(0, service.authentication(email, "ABC"));
+            Assert.NotEqual("abc", new tccEntities().login.First(l => l.id_cliente == id).senha);
             Assert.Equal(0, service.authentication(NewEmail(), "abc"));
         }
 
@@ -75,12 +76,14 @@ namespace Backend.Tests
         public void RecoverPasswordFromTheChosenQuestion()
         {
             var email = NewEmail();
-            Register(email);
+            var id = Register(email);
             var service = new DomainService1();
 
             Assert.Equal(new[] { 1, 2, 3 }, service.getPerguntaSecreta().Select(p => p.id).OrderBy(i => i).ToArray());
             Assert.Equal("Qual o nome da cidade onde você nasceu?", service.getMailPergunta(email.ToLower()));
-            Assert.Equal("abc", service.getSenhaResposta("REX", email));
+            var senha = service.getSenhaResposta("REX", email);
+            Assert.NotEqual("abc", senha);
+            Assert.Equal(id, new DomainService1().authentication(email, senha));
         }
 
         [Fact]

@@ -117,6 +117,9 @@ namespace Backend.Tests
             Assert.Empty(service.GetItensvenda(other.id_venda));
             Assert.Equal(new[] { item.id_itens_venda }, new DomainService1().GetViewItensVenda(sale.id_venda).Select(i => i.id_itens_venda).ToArray());
             Assert.Equal(new[] { "Boleto", "Cartão de crédito", "Cartão de débito" }, service.getFormaPags().Select(f => f.forma).ToArray());
+
+            Submit(DomainOperation.Insert, new itensvenda { id_venda = other.id_venda, Produto_cod = product.cod, quantidade = 1, preco = 10 });
+            Assert.Equal(2, new tccEntities().produto.First(p => p.cod == product.cod).estoque);
         }
     }
 }
