@@ -35,17 +35,17 @@ namespace LorroTix.Web
             {
                 if (this._id_forma_pagamento != value)
                 {
-                    this.Onid_forma_pagamentooChanging(value);
+                    this.id_forma_pagamentoChanging(value);
                     this.ReportPropertyChanging("id_forma_pagamento");
                     this._id_forma_pagamento = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("id_forma_pagamento");
-                    this.Onid_forma_pagamentooChanged();
+                    this.id_forma_pagamentoChanged();
                 }
             }
         }
         private int _id_forma_pagamento;
-        partial void Onid_forma_pagamentooChanging(int value);
-        partial void Onid_forma_pagamentooChanged();
+        partial void id_forma_pagamentoChanging(int value);
+        partial void id_forma_pagamentoChanged();
     
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -57,16 +57,16 @@ namespace LorroTix.Web
             }
             set
             {
-                this.FormaChanging(value);
+                this.formaChanging(value);
                 this.ReportPropertyChanging("forma");
                 this._forma = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("forma");
-                this.FormaChanged();
+                this.formaChanged();
             }
         }
         private global::System.String _forma;
-        partial void FormaChanging(global::System.String value);
-        partial void FormaChanged();
+        partial void formaChanging(global::System.String value);
+        partial void formaChanged();
     
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -78,16 +78,16 @@ namespace LorroTix.Web
             }
             set
             {
-                this.ParcelasChanging(value);
+                this.parcelasChanging(value);
                 this.ReportPropertyChanging("parcelas");
                 this._parcelas = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("parcelas");
-                this.ParcelasChanged();
+                this.parcelasChanged();
             }
         }
         private global::System.Nullable<int> _parcelas;
-        partial void ParcelasChanging(global::System.Nullable<int> value);
-        partial void ParcelasChanged();
+        partial void parcelasChanging(global::System.Nullable<int> value);
+        partial void parcelasChanged();
 
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
