@@ -296,67 +296,28 @@ namespace LorroTix.Web
         }
 
         /// <summary>
-        /// Holds only the validation attributes for cliente; the fields and accessors exist so each
-        /// attribute has a matching property name and are never used for storage. The private
-        /// constructor keeps it from being instantiated.
+        /// Holds only the validation attributes for cliente; each property names the entity property
+        /// that its attributes apply to. The private constructor keeps it from being instantiated.
         /// </summary>
         internal sealed class clienteMetadata
         {
-            private EntityCollection<contato> _contato;
-            private string _cpf;
-            private Nullable<DateTime> _data_nasc;
-            private EntityCollection<endereco> _endereco;
-            private int _id_cliente;
-            private login _login;
-            private string _nome;
-            private Nullable<bool> _receberemail;
-            private Nullable<bool> _recebersms;
-            private string _rg;
-            private string _sexo;
-            private string _sobrenome;
-            private EntityCollection<venda> _venda;
-
             private clienteMetadata()
             {
             }
 
-            public EntityCollection<contato> contato
-            {
-                get { return _contato; }
-                set { _contato = value; }
-            }
+            public EntityCollection<contato> contato { get; set; }
         
             [RequiredAttribute(ErrorMessage="Informe o CPF")]
             [StringLengthAttribute(11, MinimumLength=11, ErrorMessage="o CPF deve conter 11 Dígitos")]
-            public string cpf
-            {
-                get { return _cpf; }
-                set { _cpf = value; }
-            }
+            public string cpf { get; set; }
         
-            public Nullable<DateTime> data_nasc
-            {
-                get { return _data_nasc; }
-                set { _data_nasc = value; }
-            }
+            public Nullable<DateTime> data_nasc { get; set; }
         
-            public EntityCollection<endereco> endereco
-            {
-                get { return _endereco; }
-                set { _endereco = value; }
-            }
+            public EntityCollection<endereco> endereco { get; set; }
         
-            public int id_cliente
-            {
-                get { return _id_cliente; }
-                set { _id_cliente = value; }
-            }
+            public int id_cliente { get; set; }
         
-            public login login
-            {
-                get { return _login; }
-                set { _login = value; }
-            }
+            public login login { get; set; }
         
             /// <summary>
             /// The pattern requires a leading capital letter followed only by letters, so spaces,
@@ -365,23 +326,11 @@ namespace LorroTix.Web
             [RegularExpressionAttribute("[A-Z][A-Za-z]*", ErrorMessage="O Nome só pode ter letras")]
             [RequiredAttribute(ErrorMessage="Informe o Nome")]
             [StringLengthAttribute(20)]
-            public string nome
-            {
-                get { return _nome; }
-                set { _nome = value; }
-            }
+            public string nome { get; set; }
         
-            public Nullable<bool> receberemail
-            {
-                get { return _receberemail; }
-                set { _receberemail = value; }
-            }
+            public Nullable<bool> receberemail { get; set; }
         
-            public Nullable<bool> recebersms
-            {
-                get { return _recebersms; }
-                set { _recebersms = value; }
-            }
+            public Nullable<bool> recebersms { get; set; }
         
             /// <summary>
             /// rg is nullable in the mapping but required here, so the rule is enforced only where
@@ -389,17 +338,9 @@ namespace LorroTix.Web
             /// </summary>
             [RequiredAttribute(ErrorMessage="Informe o RG")]
             [StringLengthAttribute(11, MinimumLength=6, ErrorMessage="o RG deve conter de 6 a 11 Dígitos")]
-            public string rg
-            {
-                get { return _rg; }
-                set { _rg = value; }
-            }
+            public string rg { get; set; }
         
-            public string sexo
-            {
-                get { return _sexo; }
-                set { _sexo = value; }
-            }
+            public string sexo { get; set; }
         
             /// <summary>
             /// MinimumLength is 3 while the message says 2, so a two-letter surname is rejected
@@ -408,17 +349,9 @@ namespace LorroTix.Web
             [StringLengthAttribute(80, MinimumLength=3, ErrorMessage="o Sobrenome deve conter de 2 a 80 letras")]
             [RegularExpressionAttribute("[A-Z][A-Za-z]*", ErrorMessage="Digite apenas letras")]
             [RequiredAttribute(ErrorMessage="Informe o Sobrenome")]
-            public string sobrenome
-            {
-                get { return _sobrenome; }
-                set { _sobrenome = value; }
-            }
+            public string sobrenome { get; set; }
         
-            public EntityCollection<venda> venda
-            {
-                get { return _venda; }
-                set { _venda = value; }
-            }
+            public EntityCollection<venda> venda { get; set; }
         }
     }
 }

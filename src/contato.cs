@@ -152,45 +152,19 @@ namespace LorroTix.Web
         /// </summary>
         internal sealed class contatoMetadata
         {
-            private EntityCollection<cliente> _cliente;
-            private int _id_contato;
-            private int _id_operadora;
-            private string _numero;
-            private operadora _operadora;
-
             private contatoMetadata()
             {
             }
 
-            public EntityCollection<cliente> cliente
-            {
-                get { return _cliente; }
-                set { _cliente = value; }
-            }
+            public EntityCollection<cliente> cliente { get; set; }
         
-            public int id_contato
-            {
-                get { return _id_contato; }
-                set { _id_contato = value; }
-            }
+            public int id_contato { get; set; }
         
-            public int id_operadora
-            {
-                get { return _id_operadora; }
-                set { _id_operadora = value; }
-            }
+            public int id_operadora { get; set; }
         
-            public string numero
-            {
-                get { return _numero; }
-                set { _numero = value; }
-            }
+            public string numero { get; set; }
         
-            public operadora operadora
-            {
-                get { return _operadora; }
-                set { _operadora = value; }
-            }
+            public operadora operadora { get; set; }
         }
     }
 }

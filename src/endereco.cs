@@ -238,23 +238,10 @@ namespace LorroTix.Web
         }
 
         /// <summary>
-        /// Validation-only companion for endereco; its fields hold no data and the private
-        /// constructor prevents instances.
+        /// Validation-only companion for endereco; the private constructor prevents instances.
         /// </summary>
         internal sealed class enderecoMetadata
         {
-            private string _bairro;
-            private string _cep;
-            private string _cidade;
-            private EntityCollection<cliente> _cliente;
-            private string _complemento;
-            private string _descricao;
-            private string _endereco1;
-            private int _id_endereco;
-            private string _numero;
-            private string _uf;
-            private EntityCollection<venda> _venda;
-
             private enderecoMetadata()
             {
             }
@@ -265,88 +252,44 @@ namespace LorroTix.Web
             /// </summary>
             [StringLengthAttribute(45, MinimumLength=3, ErrorMessage="O nome Bairro deve conter enter 3 a 45 letras")]
             [RequiredAttribute(ErrorMessage="Digite o Bairro")]
-            public string bairro
-            {
-                get { return _bairro; }
-                set { _bairro = value; }
-            }
+            public string bairro { get; set; }
         
             /// <summary>
             /// Length only is checked, not digits, so any 8 characters pass, such as letters.
             /// </summary>
             [StringLengthAttribute(8, MinimumLength=8, ErrorMessage="O CEP deve conter 8 numeros")]
             [RequiredAttribute(ErrorMessage="Digite o CEP")]
-            public string cep
-            {
-                get { return _cep; }
-                set { _cep = value; }
-            }
+            public string cep { get; set; }
         
             /// <summary>
             /// cidade has no length rule, so only an empty value is rejected here; the column
             /// length is enforced at the database.
             /// </summary>
             [RequiredAttribute(ErrorMessage="Digite a Cidade")]
-            public string cidade
-            {
-                get { return _cidade; }
-                set { _cidade = value; }
-            }
+            public string cidade { get; set; }
         
-            public EntityCollection<cliente> cliente
-            {
-                get { return _cliente; }
-                set { _cliente = value; }
-            }
+            public EntityCollection<cliente> cliente { get; set; }
         
-            public string complemento
-            {
-                get { return _complemento; }
-                set { _complemento = value; }
-            }
+            public string complemento { get; set; }
         
-            public string descricao
-            {
-                get { return _descricao; }
-                set { _descricao = value; }
-            }
+            public string descricao { get; set; }
         
             [RequiredAttribute(ErrorMessage="Digite o Endereço")]
-            public string endereco1
-            {
-                get { return _endereco1; }
-                set { _endereco1 = value; }
-            }
+            public string endereco1 { get; set; }
         
-            public int id_endereco
-            {
-                get { return _id_endereco; }
-                set { _id_endereco = value; }
-            }
+            public int id_endereco { get; set; }
         
             /// <summary>
             /// numero is text, so values like "s/n" or "12A" are accepted as long as they are not
             /// empty.
             /// </summary>
             [RequiredAttribute(ErrorMessage="Digite o Número")]
-            public string numero
-            {
-                get { return _numero; }
-                set { _numero = value; }
-            }
+            public string numero { get; set; }
         
             [RequiredAttribute(ErrorMessage="Escolha o Estado")]
-            public string uf
-            {
-                get { return _uf; }
-                set { _uf = value; }
-            }
+            public string uf { get; set; }
         
-            public EntityCollection<venda> venda
-            {
-                get { return _venda; }
-                set { _venda = value; }
-            }
+            public EntityCollection<venda> venda { get; set; }
         }
     }
 }
