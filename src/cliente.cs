@@ -205,8 +205,8 @@ namespace LorroTix.Web
         {
             get
             {
-                // Returns null when no login is related or the reference has not been loaded; this
-                // getter does not trigger loading by itself.
+                // Returns null when no login is related; with the context's lazy loading on, reading
+                // it loads the reference.
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<login>("tccModel.fk_Login_Cliente1", "login").Value;
             }
             set
