@@ -192,7 +192,7 @@ namespace LorroTix.Web
             return null;
         }
 
-        public System.String getMailPergunta(System.String mail)
+        public string getMailPergunta(string mail)
         {
             var l = this.ObjectContext.login.FirstOrDefault(var => var.email.ToLower().Equals(mail.ToLower()));
             if (l != null)
@@ -201,7 +201,7 @@ namespace LorroTix.Web
                 return "n";
         }
 
-        public System.String getSenhaResposta (System.String resposta, System.String mail)
+        public string getSenhaResposta (string resposta, string mail)
         {
             var l = this.ObjectContext.login.FirstOrDefault(var => var.email.ToLower().Equals(mail.ToLower()) && var.resposta.ToLower().Equals(resposta.ToLower()));
             if (l !=null)
@@ -246,7 +246,7 @@ namespace LorroTix.Web
                 return 0;
         }
 
-        public System.String getNome (int usr)
+        public string getNome (int usr)
         {
             return this.ObjectContext.cliente.First(var => var.id_cliente == usr).nome;
         }
